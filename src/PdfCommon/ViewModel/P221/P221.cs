@@ -11,6 +11,8 @@ namespace NetHozalpPdf.ViewModel
         public P221()
         {
             Arguments = new BaseMotionArguments();
+            Motion310 = new Motion310Node();
+            Motion311 = new Motion311Node();
         }
 
         public BaseMotionArguments Arguments { get; set; }
