@@ -184,12 +184,16 @@ namespace NetHozalpPdf.Tests
             form.Motion310.IsRequestToImposeRestrictionsToPortfolio = true;
             form.IsMotion311 = true;
             form.Motion311.PassportId = "31234567";
+            form.Motion311.DateOfPassport = new DateTime(2020, 5, 1);
+            form.Motion311.PassportExpiryDate = new DateTime(2030, 4, 30);
 
             AssertField(form.Header, "A1", "חיפה");
             AssertField(form, "C1", true);
             AssertField(form.Motion310, "C2", true);
             AssertField(form, "C5", true);
             AssertField(form.Motion311, "T6", "31234567");
+            AssertField(form.Motion311, "T7", new DateTime(2020, 5, 1));
+            AssertField(form.Motion311, "T8", new DateTime(2030, 4, 30));
         }
 
         [Fact]

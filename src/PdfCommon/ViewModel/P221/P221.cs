@@ -109,10 +109,10 @@ namespace NetHozalpPdf.ViewModel
             public string LastNameForeign { get; set; }
             [Display(Name = "T6", ShortName = "מסי דרכון")]
             public string PassportId { get; set; }
-            [Display(Name = "T6", ShortName = "תאריך הוצאת דרכון")]
+            [Display(Name = "T7", ShortName = "תאריך הוצאת דרכון")]
             public DateTime DateOfPassport { get; set; }
 
-            [Display(Name = "T6", ShortName = "תאריך תוקף דרכון")]
+            [Display(Name = "T8", ShortName = "תאריך תוקף דרכון")]
             public DateTime PassportExpiryDate { get; set; }
         }
         #endregion
