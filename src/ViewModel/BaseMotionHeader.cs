@@ -12,7 +12,6 @@ namespace NetHozalpPdf.ViewModel
             CaseNum = string.Empty;
             CaseNumFromUnitedCase = string.Empty;
             MultiCaseNum = string.Empty;
-            NoteWithCaseNum = string.Empty;
         }
         #region P333
         [Display(Name = "A1", ShortName = "לשכת ההוצאה לפועל")]

@@ -71,7 +71,6 @@ namespace NetHozalpPdf.ViewModel
                 TableInterest = string.Empty;
                 PercentVariable = string.Empty;
                 TotalMonth = string.Empty;
-                TotalMonth = string.Empty;
                 IndexationPercentage = string.Empty;
                 CurrencyTable = string.Empty;
 

@@ -10,7 +10,6 @@ namespace NetHozalpPdf.ViewModel
             Motion212 = new Motion212Node();
             Motion210 = new Motion210Node();
             Motion302 = new Motion302Node();
-            Motion302 = new Motion302Node();
             Motion306 = new Motion306Node();
             Motion122 = new Motion122Node();
             Motion988 = new Motion988Node();
